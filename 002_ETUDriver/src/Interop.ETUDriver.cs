@@ -674,6 +674,41 @@ ref int secondValue)
     }
 
     /// <summary>
+    /// Managed view of the driver's source interface: one event per IETUDriverEvents method. The
+    /// runtime routes add and remove through the event provider named below.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::ETUDriver.IETUDriverEvents), typeof(global::ETUDriver.IETUDriverEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface IETUDriverEvents_Event
+    {
+        event IETUDriverEvents_OnRecordingStartEventHandler OnRecordingStart;
+
+        event IETUDriverEvents_OnRecordingStopEventHandler OnRecordingStop;
+
+        event IETUDriverEvents_OnRecordingSavedEventHandler OnRecordingSaved;
+
+        event IETUDriverEvents_OnCalibratedEventHandler OnCalibrated;
+
+        event IETUDriverEvents_OnDataEventEventHandler OnDataEvent;
+
+        event IETUDriverEvents_OnAppControlEventEventHandler OnAppControlEvent;
+
+        event IETUDriverEvents_OnSynchronizationEventHandler OnSynchronization;
+    }
+
+    /// <summary>
+    /// Coclass interface of the driver: its methods and its events in one type. It carries the
+    /// IETUDriver interface ID, and creating it creates the coclass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("780ADF16-FF4D-4E6E-BBDA-5459DFD28E48")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::ETUDriver.CoETUDriverClass))]
+    public interface CoETUDriver : IETUDriver, IETUDriverEvents_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for the driver coclass. Every member is implemented by the COM
     /// object, and the events come through the source interface named below.
     /// </summary>
@@ -848,6 +883,20 @@ ref int secondValue)
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public virtual extern void set_Offset([global::System.Runtime.InteropServices.In] ref global::ETUDriver.SiETUDFloatPoint aValue);
+
+        public virtual extern event IETUDriverEvents_OnRecordingStartEventHandler OnRecordingStart;
+
+        public virtual extern event IETUDriverEvents_OnRecordingStopEventHandler OnRecordingStop;
+
+        public virtual extern event IETUDriverEvents_OnRecordingSavedEventHandler OnRecordingSaved;
+
+        public virtual extern event IETUDriverEvents_OnCalibratedEventHandler OnCalibrated;
+
+        public virtual extern event IETUDriverEvents_OnDataEventEventHandler OnDataEvent;
+
+        public virtual extern event IETUDriverEvents_OnAppControlEventEventHandler OnAppControlEvent;
+
+        public virtual extern event IETUDriverEvents_OnSynchronizationEventHandler OnSynchronization;
     }
 
     [global::System.Runtime.InteropServices.Guid("83100728-C6F6-47F8-B1E1-4BD99D2B10BC")]
