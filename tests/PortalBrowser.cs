@@ -13,17 +13,14 @@ using Xunit;
 namespace Gazillion.Tests
 {
     /// <summary>
-    /// The portal stub on a free 127.0.0.1 port, with the program's settings pointed at it, and one
-    /// WebBrowser in a shown form. Disposing ends both.
+    /// The portal stub on a free 127.0.0.1 port, with the program's settings pointed at it.
+    /// Disposing ends it.
     /// </summary>
-    public class PortalBrowser : IDisposable
+    public class Portal : IDisposable
     {
-        public readonly string Url;
-        public readonly Form Form;
-        public readonly WebBrowser Browser;
         private Process portal;
 
-        public PortalBrowser()
+        public Portal()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -37,12 +34,52 @@ namespace Gazillion.Tests
             this.portal = Process.Start(info);
             this.portal.StandardOutput.ReadLine();
 
-            this.Url = "http://127.0.0.1:" + port + "/";
-            Properties.Settings.Default.urlHome = this.Url;
-            Properties.Settings.Default.urlHelp = this.Url + "help.html";
-            Properties.Settings.Default.urlPrefix = this.Url + "wiki/index.php/";
-            Properties.Settings.Default.urlSearch = this.Url + "search/q?";
+            string url = "http://127.0.0.1:" + port + "/";
+            Properties.Settings.Default.urlHome = url;
+            Properties.Settings.Default.urlHelp = url + "help.html";
+            Properties.Settings.Default.urlPrefix = url + "wiki/index.php/";
+            Properties.Settings.Default.urlSearch = url + "search/q?";
+        }
 
+        /// <summary>
+        /// A point inside the span word:N of the page loaded in the browser, in window coordinates.
+        /// </summary>
+        public static Point WordPoint(WebBrowser browser, int n)
+        {
+            string at = (string)browser.Document.InvokeScript("(function (id) { var r = document.getElementById(id).getBoundingClientRect(); return Math.round(r.left + 2) + \",\" + Math.round(r.top + r.height / 2); })", new object[] { "word:" + n });
+            string[] xy = at.Split(',');
+            return new Point(int.Parse(xy[0]), int.Parse(xy[1]));
+        }
+
+        public static void WaitFor(Func<bool> condition)
+        {
+            DateTime limit = DateTime.Now.AddSeconds(30);
+            while (!condition())
+            {
+                if (DateTime.Now > limit)
+                    throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public virtual void Dispose()
+        {
+            this.portal.Kill();
+            this.portal.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The portal with one WebBrowser in a shown form.
+    /// </summary>
+    public class PortalBrowser : Portal
+    {
+        public readonly Form Form;
+        public readonly WebBrowser Browser;
+
+        public PortalBrowser()
+        {
             this.Form = new Form();
             this.Form.ClientSize = new Size(900, 600);
             this.Browser = new WebBrowser();
@@ -69,33 +106,10 @@ namespace Gazillion.Tests
             Load(() => this.Browser.Navigate(url));
         }
 
-        /// <summary>
-        /// A point inside the span word:N of the loaded page, in window coordinates.
-        /// </summary>
-        public Point WordPoint(int n)
-        {
-            string at = (string)this.Browser.Document.InvokeScript("(function (id) { var r = document.getElementById(id).getBoundingClientRect(); return Math.round(r.left + 2) + \",\" + Math.round(r.top + r.height / 2); })", new object[] { "word:" + n });
-            string[] xy = at.Split(',');
-            return new Point(int.Parse(xy[0]), int.Parse(xy[1]));
-        }
-
-        public static void WaitFor(Func<bool> condition)
-        {
-            DateTime limit = DateTime.Now.AddSeconds(30);
-            while (!condition())
-            {
-                if (DateTime.Now > limit)
-                    throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             this.Form.Dispose();
-            this.portal.Kill();
-            this.portal.Dispose();
+            base.Dispose();
         }
     }
 }

@@ -35,8 +35,8 @@ namespace Gazillion.Tests
             // Fixation article: word:1 is the title "Fixation", word:3 the "fixation" of its text.
             this.portal.Open(Properties.Settings.Default.urlPrefix + "Fixation");
             FixationBagRecorder recorder = new FixationBagRecorder(this.portal.Browser);
-            Point title = this.portal.WordPoint(1);
-            Point word = this.portal.WordPoint(3);
+            Point title = Portal.WordPoint(this.portal.Browser, 1);
+            Point word = Portal.WordPoint(this.portal.Browser, 3);
 
             recorder.FixationStart(word.X, word.Y, 0);
             recorder.FixationUpdate(word.X, word.Y, 60);
@@ -60,9 +60,9 @@ namespace Gazillion.Tests
             // Eye tracking article: word:3 "Eye", word:4 "tracking", word:5 "measures".
             this.portal.Open(Properties.Settings.Default.urlPrefix + "Eye_tracking");
             FixationBagRecorder recorder = new FixationBagRecorder(this.portal.Browser);
-            Point shortLook = this.portal.WordPoint(3);
-            Point longLook = this.portal.WordPoint(4);
-            Point twoLooks = this.portal.WordPoint(5);
+            Point shortLook = Portal.WordPoint(this.portal.Browser, 3);
+            Point longLook = Portal.WordPoint(this.portal.Browser, 4);
+            Point twoLooks = Portal.WordPoint(this.portal.Browser, 5);
             recorder.FixationEnd(shortLook.X, shortLook.Y, 299);
             recorder.FixationEnd(longLook.X, longLook.Y, 300);
             recorder.FixationEnd(twoLooks.X, twoLooks.Y, 1);

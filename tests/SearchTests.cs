@@ -44,8 +44,10 @@ namespace Gazillion.Tests
         {
             Search search = new Search(this.portal.Browser);
             Assert.True(search.Empty());
+            Assert.False(search.HasFreetext());
 
             this.portal.Load(() => search.Freetext("eye fixation"));
+            Assert.True(search.HasFreetext());
             Assert.True(search.HasSearchResults());
             Assert.True(search.Empty());
             Assert.Equal(new[] { "Eye tracking", "Fixation", "Reading", "Wikipedia" }, Titles(search));
@@ -67,7 +69,7 @@ namespace Gazillion.Tests
             // Search engine article: word:2 is the "engine" of its title.
             this.portal.Open(Properties.Settings.Default.urlPrefix + "Search_engine");
             FixationBagRecorder recorder = new FixationBagRecorder(this.portal.Browser);
-            Point engine = this.portal.WordPoint(2);
+            Point engine = Portal.WordPoint(this.portal.Browser, 2);
             recorder.FixationEnd(engine.X, engine.Y, 150);
             recorder.FixationEnd(engine.X, engine.Y, 50);
 

@@ -154,15 +154,15 @@ function resultDescription(i) { return results[i].description; }
         static string Page(string title, IEnumerable<string> paragraphs, string script)
         {
             int word = 0;
-            MatchEvaluator span = m => "<span id=\"word:" + (++word) + "\">" + m.Value + "</span>";
+            MatchEvaluator span = m => m.Groups[1].Success ? "<span id=\"word:" + (++word) + "\">" + m.Value + "</span>" : WebUtility.HtmlEncode(m.Value);
             StringBuilder html = new StringBuilder();
             html.Append("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>").Append(WebUtility.HtmlEncode(title));
             html.Append("</title><style>body { font: 16px/1.5 sans-serif; margin: 12px 20px; } h1 { font-size: 24px; margin: 4px 0; }");
             html.Append(" .hl { background: yellow; }</style><script>").Append(SCRIPT).Append(script).Append("</script></head><body>");
-            html.Append("<h1>").Append(Regex.Replace(WebUtility.HtmlEncode(title), @"\w+", span)).Append("</h1>");
+            html.Append("<h1>").Append(Regex.Replace(title, @"(\w+)|\W+", span)).Append("</h1>");
             int segment = 0;
             foreach (string paragraph in paragraphs)
-                html.Append("<p id=\"segment:").Append(++segment).Append("\">").Append(Regex.Replace(WebUtility.HtmlEncode(paragraph), @"\w+", span)).Append("</p>");
+                html.Append("<p id=\"segment:").Append(++segment).Append("\">").Append(Regex.Replace(paragraph, @"(\w+)|\W+", span)).Append("</p>");
             return html.Append("</body></html>").ToString();
         }
     }
