@@ -73,7 +73,7 @@ namespace Gazillion
 
         public bool HasFreetext()
         {
-            return freetext.Length == 0;
+            return freetext.Length > 0;
         }
         
         /// <summary>
