@@ -102,15 +102,15 @@ namespace Gazillion
             result = new List<SearchResult>();
             StringBuilder url = new StringBuilder();
             
-            url.Append(freetext);
+            url.Append(Uri.EscapeDataString(freetext));
 
             // Each cue is appended after the free text as "&word=count,msec". For example, a word
             // looked at 3 times for 450 ms in total gives "&word=3,450".
             if (fixations.Count() > 0)
                 for (int i = 0; i < fixations.Count(); i++)
-                    url.Append("&").Append(fixations.GetWord(i)).Append("=").Append(fixations.GetFixations(i)).Append(",").Append(fixations.GetMsec(i));
+                    url.Append("&").Append(Uri.EscapeDataString(fixations.GetWord(i))).Append("=").Append(fixations.GetFixations(i)).Append(",").Append(fixations.GetMsec(i));
 
-            // The built string is appended to the configured urlSearch prefix as it stands.
+            // The built string, its text and words escaped, is appended to the urlSearch prefix.
             browser.Navigate(Properties.Settings.Default.urlSearch + url.ToString());
         }
 
