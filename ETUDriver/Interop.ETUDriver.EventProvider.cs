@@ -101,12 +101,12 @@ namespace ETUDriver
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint != null)
+                if (m_ConnectionPoint != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
@@ -119,8 +119,8 @@ namespace ETUDriver
                     }
 
                     global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = (null);
-                    m_aEventSinkHelpers = (null);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
                 }
             }
             finally

@@ -26,7 +26,7 @@ namespace ETUDriver
         {
             // Events for which this sink holds no delegate are ignored silently, because the
             // driver calls every advised sink with every event.
-            if ((object)m_OnRecordingStartDelegate != null)
+            if (m_OnRecordingStartDelegate != null)
             {
                 m_OnRecordingStartDelegate();
                 return;
@@ -35,7 +35,7 @@ namespace ETUDriver
 
         public void OnRecordingStop()
         {
-            if ((object)m_OnRecordingStopDelegate != null)
+            if (m_OnRecordingStopDelegate != null)
             {
                 m_OnRecordingStopDelegate();
                 return;
@@ -44,7 +44,7 @@ namespace ETUDriver
 
         public void OnRecordingSaved(int value)
         {
-            if ((object)m_OnRecordingSavedDelegate != null)
+            if (m_OnRecordingSavedDelegate != null)
             {
                 m_OnRecordingSavedDelegate(value);
                 return;
@@ -53,7 +53,7 @@ namespace ETUDriver
 
         public void OnCalibrated()
         {
-            if ((object)m_OnCalibratedDelegate != null)
+            if (m_OnCalibratedDelegate != null)
             {
                 m_OnCalibratedDelegate();
                 return;
@@ -69,7 +69,7 @@ EiETUDGazeEvent gazeEvent,
 ref int firstValue,
 ref int secondValue)
         {
-            if ((object)m_OnDataEventDelegate != null)
+            if (m_OnDataEventDelegate != null)
             {
                 m_OnDataEventDelegate(gazeEvent, ref firstValue, ref secondValue);
                 return;
@@ -85,7 +85,7 @@ EiETUDAppControlMessage message,
 ref int firstValue,
 ref int secondValue)
         {
-            if ((object)m_OnAppControlEventDelegate != null)
+            if (m_OnAppControlEventDelegate != null)
             {
                 m_OnAppControlEventDelegate(message, ref firstValue, ref secondValue);
                 return;
@@ -100,7 +100,7 @@ ref int secondValue)
 ref int firstValue,
 ref int secondValue)
         {
-            if ((object)m_OnSynchronizationDelegate != null)
+            if (m_OnSynchronizationDelegate != null)
             {
                 m_OnSynchronizationDelegate(ref firstValue, ref secondValue);
                 return;
@@ -112,7 +112,6 @@ ref int secondValue)
         /// starts null and the cookie starts at zero until Advise assigns one.
         /// </summary>
         internal IETUDriverEvents_SinkHelper()
-            : base()
         {
             m_dwCookie = 0;
             m_OnRecordingStartDelegate = null;
@@ -133,13 +132,10 @@ ref int secondValue)
 
         private void Init()
         {
-            var connectionPoint = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            // The byte array is the interface ID of the driver's event interface, passed to
-            // FindConnectionPoint so all sinks attach to one connection point; changing any byte
-            // makes the lookup fail or bind to a different interface.
-            var tmp_0 = new global::System.Guid(new byte[]{74,79,16,52,53,163,77,64,181,17,1,15,43,98,89,216});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_0, out connectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            // The interface ID of the driver's event interface is passed to FindConnectionPoint, so
+            // all sinks attach to one connection point.
+            var eventsInterfaceId = typeof(global::ETUDriver.IETUDriverEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
             // The sink list is created together with the connection point and dropped together
             // with it in the remove methods, so a null list means no connection point is held and
             // the next add calls Init again.
@@ -156,7 +152,7 @@ ref int secondValue)
             {
                 // The connection point is resolved lazily on the first add. Until then the
                 // provider holds only the container passed to its constructor.
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
@@ -165,12 +161,10 @@ ref int secondValue)
                 // calls every sink for every event. A sink with no delegate for that event does
                 // nothing.
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
                 // Advise runs before the sink is added to the list. If Advise throws, nothing is
                 // recorded, and the finally block still releases the lock.
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
                 // The cookie is stored so that remove can Unadvise exactly this sink.
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnRecordingStartDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -187,14 +181,14 @@ ref int secondValue)
             {
                 // The list is null before the first add and after the last handler is removed. In
                 // that case removal does nothing.
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
                     // The do-while would index an empty list without this check. An empty list can
                     // only occur if Init ran but Advise then failed.
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
@@ -204,7 +198,7 @@ ref int secondValue)
                             // a handler added twice must be removed twice. The null check skips
                             // sinks that serve other events, since each sink carries exactly one
                             // delegate.
-                            if ((object)helper.m_OnRecordingStartDelegate != null && helper.m_OnRecordingStartDelegate.Equals(handler))
+                            if (helper.m_OnRecordingStartDelegate != null && helper.m_OnRecordingStartDelegate.Equals(handler))
                             {
                                 // The sink leaves the list before Unadvise. If Unadvise throws,
                                 // the list no longer holds the sink and the driver may still hold
@@ -216,7 +210,7 @@ ref int secondValue)
                                 // sinks are still advised and the shared connection point must
                                 // stay alive. For example, with two handlers attached, removing
                                 // one leaves one sink and keeps the connection point.
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
@@ -225,8 +219,8 @@ ref int secondValue)
                                 // released and both fields are set to null, so a later add runs
                                 // Init and finds the connection point again on the container.
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -248,15 +242,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnRecordingStopDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -271,30 +263,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnRecordingStopDelegate != null && helper.m_OnRecordingStopDelegate.Equals(handler))
+                            if (helper.m_OnRecordingStopDelegate != null && helper.m_OnRecordingStopDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -316,15 +308,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnRecordingSavedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -339,30 +329,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnRecordingSavedDelegate != null && helper.m_OnRecordingSavedDelegate.Equals(handler))
+                            if (helper.m_OnRecordingSavedDelegate != null && helper.m_OnRecordingSavedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -384,15 +374,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnCalibratedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -407,30 +395,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnCalibratedDelegate != null && helper.m_OnCalibratedDelegate.Equals(handler))
+                            if (helper.m_OnCalibratedDelegate != null && helper.m_OnCalibratedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -452,15 +440,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnDataEventDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -475,30 +461,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnDataEventDelegate != null && helper.m_OnDataEventDelegate.Equals(handler))
+                            if (helper.m_OnDataEventDelegate != null && helper.m_OnDataEventDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -520,15 +506,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnAppControlEventDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -543,30 +527,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnAppControlEventDelegate != null && helper.m_OnAppControlEventDelegate.Equals(handler))
+                            if (helper.m_OnAppControlEventDelegate != null && helper.m_OnAppControlEventDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -588,15 +572,13 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
 
                 var helper = new global::ETUDriver.IETUDriverEvents_SinkHelper();
-                var tmp__dwCookie = default(int);
-                m_ConnectionPoint.Advise(helper,out tmp__dwCookie);
-                helper.m_dwCookie = tmp__dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnSynchronizationDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -611,30 +593,30 @@ ref int secondValue)
             global::System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)m_aEventSinkHelpers != null)
+                if (m_aEventSinkHelpers != null)
                 {
                     int len = m_aEventSinkHelpers.Count;
                     int i = 0;
 
-                    if ((0 < len))
+                    if (0 < len)
                     {
                         do
                         {
                             var helper = (global::ETUDriver.IETUDriverEvents_SinkHelper)m_aEventSinkHelpers[i];
 
-                            if ((object)helper.m_OnSynchronizationDelegate != null && helper.m_OnSynchronizationDelegate.Equals(handler))
+                            if (helper.m_OnSynchronizationDelegate != null && helper.m_OnSynchronizationDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                                if ((len > 1))
+                                if (len > 1)
                                 {
                                     break;
                                 }
 
                                 global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = (null);
-                                m_aEventSinkHelpers = (null);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
                                 break;
                             }
 
@@ -657,7 +639,6 @@ ref int secondValue)
         /// handler is added.
         /// </summary>
         public IETUDriverEvents_EventProvider(object eventSource)
-            : base()
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)eventSource;
         }
