@@ -42,11 +42,11 @@ namespace ETUDriver
             }
         }
 
-        public void OnRecordingSaved(int value)
+        public void OnRecordingSaved(int aSaved)
         {
             if (m_OnRecordingSavedDelegate != null)
             {
-                m_OnRecordingSavedDelegate(value);
+                m_OnRecordingSavedDelegate(aSaved);
                 return;
             }
         }
@@ -65,13 +65,13 @@ namespace ETUDriver
         /// before the call returns to the driver.
         /// </summary>
         public void OnDataEvent(
-EiETUDGazeEvent gazeEvent,
-ref int firstValue,
-ref int secondValue)
+            EiETUDGazeEvent aEventID,
+            ref int aData,
+            ref int aResult)
         {
             if (m_OnDataEventDelegate != null)
             {
-                m_OnDataEventDelegate(gazeEvent, ref firstValue, ref secondValue);
+                m_OnDataEventDelegate(aEventID, ref aData, ref aResult);
                 return;
             }
         }
@@ -81,13 +81,13 @@ ref int secondValue)
         /// the driver through the COM call.
         /// </summary>
         public void OnAppControlEvent(
-EiETUDAppControlMessage message,
-ref int firstValue,
-ref int secondValue)
+            EiETUDAppControlMessage aMessageID,
+            ref int aData,
+            ref int aResult)
         {
             if (m_OnAppControlEventDelegate != null)
             {
-                m_OnAppControlEventDelegate(message, ref firstValue, ref secondValue);
+                m_OnAppControlEventDelegate(aMessageID, ref aData, ref aResult);
                 return;
             }
         }
@@ -97,12 +97,12 @@ ref int secondValue)
         /// ref events.
         /// </summary>
         public void OnSynchronization(
-ref int firstValue,
-ref int secondValue)
+            ref int aTimeHi,
+            ref int aTimeLo)
         {
             if (m_OnSynchronizationDelegate != null)
             {
-                m_OnSynchronizationDelegate(ref firstValue, ref secondValue);
+                m_OnSynchronizationDelegate(ref aTimeHi, ref aTimeLo);
                 return;
             }
         }
