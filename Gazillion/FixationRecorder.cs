@@ -63,7 +63,7 @@ namespace Gazillion
             // Id 0 is never sent to the page. Instead, "" stands for no word, and callers skip it.
             if (wordId == 0) // word:0
                 return "";
-            return (string)browser.Document.InvokeScript("getWord", new string[] { "word:" + wordId }); ;
+            return (string)browser.Document.InvokeScript("getWord", new string[] { "word:" + wordId });
         }
 
         protected void highlightWord(int wordId)
@@ -82,10 +82,10 @@ namespace Gazillion
             string retval = (string)browser.Document.InvokeScript(funName, new Object[] { x, y });
             if (retval == null)
                 return 0;
-            string[] words = retval.Split(':');
+            string[] parts = retval.Split(':');
             try
             {
-                return Convert.ToInt32(words[1]);
+                return Convert.ToInt32(parts[1]);
             }
             catch
             {

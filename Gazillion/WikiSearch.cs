@@ -118,8 +118,7 @@ namespace Gazillion
         {
             // The page script supplies the count. A null return converts to 0, so a page without
             // the script's result reports no results.
-            int retval = Convert.ToInt32(browser.Document.InvokeScript("resultCount"));
-            return retval;
+            return Convert.ToInt32(browser.Document.InvokeScript("resultCount"));
         }
 
         protected SearchResult getResult(int resultId)
